@@ -38,8 +38,8 @@ namespace NORLETOR
                 // This is set before parsing, so the raw response stays visible when it is not the
                 // expected XML.
                 debug.Text = xmlRes;
-                // Any failure below is swallowed. A missing element makes root[...] null and stops
-                // filling at that box, so later boxes keep text from the previous request.
+                // A missing element makes root[...] null and stops filling at that box, so later boxes
+                // keep text from the previous request. Any failure below is shown in a message box.
                 try
                 {
                     XmlDataDocument doc = new XmlDataDocument();
@@ -107,9 +107,9 @@ namespace NORLETOR
                     
 
                 }
-                catch
+                catch (Exception ex)
                 {
-
+                    MessageBox.Show(ex.Message);
                 }
                 
             }

@@ -139,14 +139,35 @@ namespace NORLETOR.Tests
             });
         }
 
+        /// <summary>Closes the first message box that opens within 10 s; false if none does.</summary>
+        static bool CloseMessageBox()
+        {
+            for (int i = 0; i < 100; i++)
+            {
+                Thread.Sleep(100);
+                Form box = Application.OpenForms.OfType<Form>().FirstOrDefault(f => !(f is Form1));
+                if (box != null)
+                {
+                    box.Invoke((Action)box.Close);
+                    return true;
+                }
+            }
+            return false;
+        }
+
         [Fact]
-        public void ErrorReplyStaysInDebugBoxAndBoxesKeepThePreviousStudent()
+        public void ErrorReplyStaysInDebugBoxIsReportedAndBoxesKeepThePreviousStudent()
         {
             string name = (string)Student("9905154321").Element("H");
             WithForm(control =>
             {
                 Fetch(control, Username, Password, "9905154321");
+                bool reported = false;
+                Thread closer = new Thread(() => reported = CloseMessageBox()) { IsBackground = true };
+                closer.Start();
                 Fetch(control, Username, "wrong", "1111111111");
+                closer.Join();
+                Assert.True(reported, "No message box told that the reply could not be read.");
                 Assert.Equal("Грешно потребителско име или парола.", control("debug").Text);
                 Assert.Equal("9905154321", control("tbA").Text);
                 Assert.Equal(name, control("tbH").Text);
